@@ -41,12 +41,10 @@ public class AndoidInputTest : MonoBehaviour
 		float newZRotation;
 		Quaternion localRotation2;
 		localRotation2 = Cube.transform.rotation;
-		// Reads attitude.x but subtracts the stored y, so after Fire1 this axis is offset by the y
-		// baseline.
-		localRotation2.z = newZRotation = ((Input.gyro.attitude.x * 2) - y);
+		localRotation2.z = newZRotation = ((Input.gyro.attitude.x * 2) - z);
 		Cube.transform.rotation = localRotation2;
 	  
-	  // Fire1 stores the current pose as the new zero; z is recorded but nothing here reads it.
+	  // Fire1 stores the current pose as the new zero.
 	  if(Input.GetButtonDown("Fire1")) {
 	  	x = Input.acceleration.x;
 	  	y = Input.gyro.attitude.y;
