@@ -6,7 +6,7 @@ public class IsCloseMech : MonoBehaviour
 	public virtual void OnCollisionEnter(Collision theCollision) 
 	{
 		// Only objects tagged exactly "Tavuk" set the flag, and nothing here clears it.
-		if((theCollision as Collision).gameObject.tag as string == "Tavuk") {
+		if(theCollision.gameObject.tag == "Tavuk") {
 			IsClose = true;
 		}
 	}
